@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class OVRComponent: MonoBehaviour {
+ protected void Start() {
+ }
+}
