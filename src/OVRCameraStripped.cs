@@ -12,7 +12,7 @@ public class OVRCameraStripped: OVRComponent {
  void Start() {
   base.Start();
   // At the default scale no texture is made, so rendering stays on the camera's normal target.
-  if ((UnityEngine.Object) this.CameraTexture == (UnityEngine.Object) null && this.CameraTextureScale != 1.0f) {
+  if (this.CameraTexture == null && this.CameraTextureScale != 1.0f) {
    // Half the screen width; 1920x1080 at scale 1.5 gives 1440x1620, with fractions truncated.
    int num1 = (int) ((float) Screen.width / 2.0f * this.CameraTextureScale);
    int num2 = (int) ((float) Screen.height * this.CameraTextureScale);
@@ -22,13 +22,13 @@ public class OVRCameraStripped: OVRComponent {
  }
 
  void OnPreRender() {
-  if ((UnityEngine.Object) this.CameraTexture != (UnityEngine.Object) null)
+  if (this.CameraTexture != null)
    Graphics.SetRenderTarget(this.CameraTexture);
  }
 
  void OnRenderImage(RenderTexture source, RenderTexture destination) {
   RenderTexture source1 = source;
-  if ((UnityEngine.Object) this.CameraTexture != (UnityEngine.Object) null)
+  if (this.CameraTexture != null)
    source1 = this.CameraTexture;
   Graphics.Blit((Texture) source1, destination);
  }
