@@ -14,9 +14,9 @@ public class OVRCameraStripped: OVRComponent {
   // At the default scale no texture is made, so rendering stays on the camera's normal target.
   if (this.CameraTexture == null && this.CameraTextureScale != 1.0f) {
    // Half the screen width; 1920x1080 at scale 1.5 gives 1440x1620, with fractions truncated.
-   int num1 = (int) ((float) Screen.width / 2.0f * this.CameraTextureScale);
-   int num2 = (int) ((float) Screen.height * this.CameraTextureScale);
-   this.CameraTexture = new RenderTexture(num1, num2, 24);
+   int width = (int) ((float) Screen.width / 2.0f * this.CameraTextureScale);
+   int height = (int) ((float) Screen.height * this.CameraTextureScale);
+   this.CameraTexture = new RenderTexture(width, height, 24);
    this.CameraTexture.anisoLevel = QualitySettings.antiAliasing;
   }
  }
